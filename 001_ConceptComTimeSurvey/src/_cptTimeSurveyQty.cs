@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+
+namespace ConceptComTimeSurvey
+{
+	[ComImport]
+	[TypeLibType(4304)]
+	[Guid("848BFE29-888B-4DBB-B09E-00607BAD8C4B")]
+	public interface _cptTimeSurveyQty
+	{
+		/// <summary>
+		/// Undoes quantity changes on this object.
+		/// </summary>
+		[DispId(1610809354)]
+		void RestoreOriginal();
+	}
+}
