@@ -75,6 +75,11 @@ namespace WelraVan {
         efNoFolding = 2
     }
     /// <summary>
+    /// Names the metric that xnGetSystemMetrics reads; it travels as its integer value.
+    /// </summary>
+    public enum xn_eSystemMetrics {
+    }
+    /// <summary>
     /// Ties the dispatch source interface to its event provider. The interop layer creates
     /// __xnDialogs_EventProvider when managed code subscribes to one of these events on the COM
     /// object.
