@@ -286,6 +286,15 @@ namespace NorvoRa {
       [In()]                                       int LastDllError);
 
   /// <summary>
+  /// Ties the __xnErrors source interface to __xnErrors_EventProvider, which the runtime creates
+  /// when managed code subscribes to OnError on the COM object.
+  /// </summary>
+  [ComEventInterface(typeof(__xnErrors), typeof(__xnErrors_EventProvider)), ComVisible(true)]
+  public interface __xnErrors_Event {
+    event __xnErrors_OnErrorEventHandler OnError;
+  }
+
+  /// <summary>
   /// Default dual interface of the coclass. Its DispIds repeat those of xnErrors___v0, so both
   /// interfaces dispatch to the same members.
   /// </summary>

@@ -92,8 +92,8 @@ namespace NorvoRa {
     #region IDisposable Members
 
     /// <summary>
-    /// Calls the COM Finalize method declared on the interface rather than the .NET finalizer, then
-    /// suppresses .NET finalization.
+    /// Calls this class's own Finalize, which unadvises every sink and releases the connection
+    /// point, then suppresses .NET finalization.
     /// </summary>
     public void Dispose() {
       this.Finalize();

@@ -9,7 +9,7 @@ namespace NorvoRa {
   /// is terminated by two NUL characters.
   /// </summary>
   [ComImport, Guid("870F597B-A997-4652-98CF-B81266D0E99F"), ComSourceInterfaces("NorvoRa.__xnErrors\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-  public class xnErrorsClass : _xnErrors, xnErrors, __xnErrors_Event {
+  public class xnErrorsClass : _xnErrors, __xnErrors_Event {
     #region Methods
 
     /// <summary>
@@ -33,6 +33,11 @@ namespace NorvoRa {
     [DispId(1610809372)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern void Finalize();
+    /// <summary>
+    /// Subscribing goes through __xnErrors_EventProvider, which the runtime creates from
+    /// __xnErrors_Event's ComEventInterface attribute.
+    /// </summary>
+    public virtual extern event __xnErrors_OnErrorEventHandler OnError;
 
     #endregion Methods
   }
