@@ -22,6 +22,16 @@ namespace ConceptComTimeSurvey
 	}
 	[ComVisible(false)]
 	public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
+	/// <summary>
+	/// Ties the __cptTimeSurveyQty source interface to __cptTimeSurveyQty_EventProvider, which the
+	/// runtime creates when managed code subscribes to ChangeRilRight on the COM object.
+	/// </summary>
+	[ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider))]
+	[ComVisible(true)]
+	public interface __cptTimeSurveyQty_Event
+	{
+		event __cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
+	}
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public sealed class __cptTimeSurveyQty_SinkHelper : __cptTimeSurveyQty

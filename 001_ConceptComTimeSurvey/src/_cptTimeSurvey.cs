@@ -57,29 +57,29 @@ namespace ConceptComTimeSurvey
 		/// </summary>
 		[DispId(1610809360)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		cptTimeSurveyErrs CheckSeq_Time([MarshalAs(UnmanagedType.I4)][In] int lProdSheetId, [In] xn_eTimeSurveyProductionSheets iProdSheetType, [MarshalAs(UnmanagedType.BStr)][In] string sFirm, [Optional][MarshalAs(UnmanagedType.I4)] [In] int lNestingID, [Optional][DefaultParameterValue(false)] [In] bool bUseBalanceServer, [Optional][DefaultParameterValue(true)] [In] bool bUpdateLavorazioni, [Optional][DefaultParameterValue(true)] [In] bool bUpdateComponent, [Optional][DefaultParameterValue(true)] [In] bool bUpdatePrezzi, [Optional][DefaultParameterValue(true)] [In] bool bUpdateCosti, [Optional][DefaultParameterValue(false)] [In] bool bIgnoraLavEsterne, [Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] [In] string sListinoVen, [Optional][DefaultParameterValue(false)] [Out][In] ref bool bTerminaForzatamente);
+		_cptTimeSurveyErrs CheckSeq_Time([MarshalAs(UnmanagedType.I4)][In] int lProdSheetId, [In] xn_eTimeSurveyProductionSheets iProdSheetType, [MarshalAs(UnmanagedType.BStr)][In] string sFirm, [Optional][MarshalAs(UnmanagedType.I4)] [In] int lNestingID, [Optional][DefaultParameterValue(false)] [In] bool bUseBalanceServer, [Optional][DefaultParameterValue(true)] [In] bool bUpdateLavorazioni, [Optional][DefaultParameterValue(true)] [In] bool bUpdateComponent, [Optional][DefaultParameterValue(true)] [In] bool bUpdatePrezzi, [Optional][DefaultParameterValue(true)] [In] bool bUpdateCosti, [Optional][DefaultParameterValue(false)] [In] bool bIgnoraLavEsterne, [Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] [In] string sListinoVen, [Optional][DefaultParameterValue(false)] [Out][In] ref bool bTerminaForzatamente);
 		[DispId(1610809361)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		cptTimeSurveyErrs CheckSeq_Presence([MarshalAs(UnmanagedType.BStr)][In] string sFirm, [Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] [In] string sEmployee, [Optional][DateTimeConstant(599264352000000000L)] [In] DateTime dateStart, [Optional][DateTimeConstant(599264352000000000L)] [In] DateTime dateEnd);
+		_cptTimeSurveyErrs CheckSeq_Presence([MarshalAs(UnmanagedType.BStr)][In] string sFirm, [Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] [In] string sEmployee, [Optional][DateTimeConstant(599264352000000000L)] [In] DateTime dateStart, [Optional][DateTimeConstant(599264352000000000L)] [In] DateTime dateEnd);
 		/// <summary>
 		/// The survey object is passed by reference and may be replaced; unless another mode is
 		/// given, the call runs with eRollBackOnError.
 		/// </summary>
 		[DispId(1610809362)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		cptTimeSurveyErrs WriteAndCheck_Time([MarshalAs(UnmanagedType.Interface)][In][Out] ref cptTimeSurveyObj objSurveyObject, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack);
+		_cptTimeSurveyErrs WriteAndCheck_Time([MarshalAs(UnmanagedType.Interface)][In][Out] ref _cptTimeSurveyObj objSurveyObject, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack);
 		[DispId(1610809364)]
-		int WriteAndCheck_Operation([MarshalAs(UnmanagedType.Interface)][In][Out] ref cptTimeSurveyObj objSurveyObject, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack);
+		int WriteAndCheck_Operation([MarshalAs(UnmanagedType.Interface)][In][Out] ref _cptTimeSurveyObj objSurveyObject, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack);
 		/// <summary>
 		/// objRecords goes by reference as IDispatch, so the component may return a different
 		/// record set.
 		/// </summary>
 		[DispId(1610809365)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		cptTimeSurveyErrs DeleteAndCheck_Time([MarshalAs(UnmanagedType.IDispatch)][In][Out] ref object objRecords, [MarshalAs(UnmanagedType.I4)][In] int lSurveyId, [Optional] [In] bool bUseBalanceServer, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack);
+		_cptTimeSurveyErrs DeleteAndCheck_Time([MarshalAs(UnmanagedType.IDispatch)][In][Out] ref object objRecords, [MarshalAs(UnmanagedType.I4)][In] int lSurveyId, [Optional] [In] bool bUseBalanceServer, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack);
 		[DispId(1610809368)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		cptTimeSurveyErrs WriteAndCheck_Presence([MarshalAs(UnmanagedType.IDispatch)][In][Out] ref object objRecords, [MarshalAs(UnmanagedType.BStr)][In] string sEmployee, [MarshalAs(UnmanagedType.BStr)][In] string sCause, [In] DateTime dateSurvey, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack, [MarshalAs(UnmanagedType.I4)][In][Optional] int lID, [MarshalAs(UnmanagedType.I4)][In][Optional] int lSeconds, [MarshalAs(UnmanagedType.BStr)][In][Optional] string sJustification, [Optional][DateTimeConstant(599264352000000000L)] [In] DateTime dateCheckStart, [Optional][DateTimeConstant(599264352000000000L)] [In] DateTime dateCheckEnd);
+		_cptTimeSurveyErrs WriteAndCheck_Presence([MarshalAs(UnmanagedType.IDispatch)][In][Out] ref object objRecords, [MarshalAs(UnmanagedType.BStr)][In] string sEmployee, [MarshalAs(UnmanagedType.BStr)][In] string sCause, [In] DateTime dateSurvey, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack, [MarshalAs(UnmanagedType.I4)][In][Optional] int lID, [MarshalAs(UnmanagedType.I4)][In][Optional] int lSeconds, [MarshalAs(UnmanagedType.BStr)][In][Optional] string sJustification, [Optional][DateTimeConstant(599264352000000000L)] [In] DateTime dateCheckStart, [Optional][DateTimeConstant(599264352000000000L)] [In] DateTime dateCheckEnd);
 		[DispId(1610809369)]
 		int DeleteAndCheck_Presence([MarshalAs(UnmanagedType.IDispatch)][In][Out] ref object objRecords, [MarshalAs(UnmanagedType.BStr)][In] string sWhere, [Optional][DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] [In] xn_eWriteAndCheckRollBacks iRollBack);
 		[DispId(1610809370)]

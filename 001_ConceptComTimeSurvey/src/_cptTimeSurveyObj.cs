@@ -16,12 +16,12 @@ namespace ConceptComTimeSurvey
 		/// </summary>
 		[DispId(1745027072)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		cptTimeSurveyDets get_Details();
+		_cptTimeSurveyDets get_Details();
 		/// <summary>
 		/// The setter takes the details by reference, as the type library declares.
 		/// </summary>
 		[DispId(1745027072)]
-		void set_Details([MarshalAs(UnmanagedType.Interface)][In][Out] ref cptTimeSurveyDets p0);
+		void set_Details([MarshalAs(UnmanagedType.Interface)][In][Out] ref _cptTimeSurveyDets p0);
 		[DispId(1610809359)]
 		void ResetSurveyID();
 	}

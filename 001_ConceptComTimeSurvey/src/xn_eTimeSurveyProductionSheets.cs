@@ -1,0 +1,6 @@
+namespace ConceptComTimeSurvey
+{
+	public enum xn_eTimeSurveyProductionSheets
+	{
+	}
+}
