@@ -5,6 +5,7 @@ namespace Stubs {
   using System;
   using System.Collections.Generic;
   using System.Linq;
+  using System.Reflection;
   using System.Runtime.InteropServices;
   using System.Runtime.InteropServices.ComTypes;
 
@@ -37,8 +38,9 @@ namespace Stubs {
     /// </summary>
     public void Raise(Type sourceInterface, string method, params object[] args) {
       ConnectionPoint point = this.m_Points[sourceInterface.GUID];
+      MethodInfo call = sourceInterface.GetMethod(method);
       foreach (object sink in point.Sinks.Values.ToList()) {
-        sourceInterface.GetMethod(method).Invoke(sink, args);
+        call.Invoke(sink, args);
       }
     }
 
