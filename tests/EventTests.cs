@@ -37,7 +37,7 @@ namespace Tests {
       this.Provider<__xnErrors_Event>().OnError += (number, description, source, helpFile, helpContext, lastDllError) =>
         received = new object[] { number, description, source, helpFile, helpContext, lastDllError };
       object[] sent = { 13, "Type mismatch", "Module1", "help.chm", 5, 87 };
-      this.component.Raise(typeof(__xnErrors), "OnError", (object[]) sent.Clone());
+      this.component.Raise(typeof(__xnErrors), "OnError", sent);
       Assert.Equal(sent, received);
     }
 
@@ -93,14 +93,14 @@ namespace Tests {
         this.Provider = owner.Provider(eventInterface);
       }
 
-      public void Add(Hits hits) { this.info.AddEventHandler(this.Provider, this.Handler(hits)); }
-      public void Remove(Hits hits) { this.info.RemoveEventHandler(this.Provider, this.Handler(hits)); }
-      public void Raise() { this.owner.component.Raise(this.source, this.info.Name, (object[]) this.args.Clone()); }
+      public void Add(Hits hits) { this.info.AddEventHandler(this.Provider, Handler(this.info, hits)); }
+      public void Remove(Hits hits) { this.info.RemoveEventHandler(this.Provider, Handler(this.info, hits)); }
+      public void Raise() { this.owner.component.Raise(this.source, this.info.Name, this.args); }
+    }
 
-      // Made anew at each call, equal for the same Hits.
-      private Delegate Handler(Hits hits) {
-        return Delegate.CreateDelegate(this.info.EventHandlerType, hits, nameof(Hits.Hit));
-      }
+    // Made anew at each call, equal for the same Hits.
+    private static Delegate Handler(EventInfo info, Hits hits) {
+      return Delegate.CreateDelegate(info.EventHandlerType, hits, nameof(Hits.Hit));
     }
 
     [Theory, MemberData(nameof(Events))]
@@ -156,7 +156,7 @@ namespace Tests {
       object dialogs = this.Provider(typeof(__xnDialogs_Event));
       Dictionary<string, Hits> hits = typeof(__xnDialogs_Event).GetEvents().ToDictionary(e => e.Name, e => new Hits());
       foreach (EventInfo info in typeof(__xnDialogs_Event).GetEvents()) {
-        info.AddEventHandler(dialogs, Delegate.CreateDelegate(info.EventHandlerType, hits[info.Name], nameof(Hits.Hit)));
+        info.AddEventHandler(dialogs, Handler(info, hits[info.Name]));
       }
       Assert.Equal(7, hits.Count);
       foreach (MethodInfo method in typeof(__xnDialogs).GetMethods()) {
