@@ -9,8 +9,8 @@ namespace ConceptComTimeSurvey
 {
 	[ComImport]
 	[Guid("63BACE82-9DC0-4BCD-8617-E6731065817E")]
-	[TypeLibType(4240)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface __cptTimeSurveyQty
 	{
 		/// <summary>
@@ -61,48 +61,25 @@ namespace ConceptComTimeSurvey
 		private IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
-			// Built from bytes rather than a string, this is the identity of the event interface
-			// declared above; the connection point found must carry the same events the sink
-			// helper implements.
-			Guid riid = new Guid(new byte[]
-			{
-				130,
-				206,
-				186,
-				99,
-				192,
-				157,
-				205,
-				75,
-				134,
-				23,
-				230,
-				115,
-				16,
-				101,
-				129,
-				126
-			});
+			// The identity of the event interface declared above; the connection point found must
+			// carry the same events the sink helper implements.
+			Guid riid = new Guid("63BACE82-9DC0-4BCD-8617-E6731065817E");
 			// Lookup happens on the first subscription rather than in the constructor, so no
 			// connection point is held while nobody listens.
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler value)
 		{
-			__cptTimeSurveyQty_SinkHelper sinkHelper = null;
 			// Locking on this serialises subscribe and unsubscribe, so the list and connection
 			// point are never seen half built.
 			lock (this)
 			{
-				bool notConnected = this.m_ConnectionPoint == null;
-				if (notConnected)
+				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
-				sinkHelper = new __cptTimeSurveyQty_SinkHelper();
+				__cptTimeSurveyQty_SinkHelper sinkHelper = new __cptTimeSurveyQty_SinkHelper();
 				// Advise runs before the delegate is attached, so a notification arriving in
 				// between finds a null delegate and is ignored by the sink.
 				this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
@@ -114,12 +91,10 @@ namespace ConceptComTimeSurvey
 		{
 			lock (this)
 			{
-				bool hasSinkHelpers = this.m_aEventSinkHelpers != null;
-				if (hasSinkHelpers)
+				if (this.m_aEventSinkHelpers != null)
 				{
 					int count = this.m_aEventSinkHelpers.Count;
-					bool hasAny = 0 < count;
-					if (hasAny)
+					if (0 < count)
 					{
 						int i = 0;
 						while (i < count)
@@ -127,15 +102,13 @@ namespace ConceptComTimeSurvey
 							__cptTimeSurveyQty_SinkHelper sinkHelper = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Only the first sink whose delegate equals the argument is removed; a
 							// handler added twice needs two removals.
-							bool isMatch = sinkHelper.m_ChangeRilRightDelegate != null && sinkHelper.m_ChangeRilRightDelegate.Equals(value);
-							if (isMatch)
+							if (sinkHelper.m_ChangeRilRightDelegate != null && sinkHelper.m_ChangeRilRightDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// count was read before RemoveAt, so 1 here means the list is now
 								// empty and the connection point can be released.
-								bool othersRemain = count > 1;
-								if (othersRemain)
+								if (count > 1)
 								{
 									break;
 								}

@@ -29,8 +29,7 @@ namespace ConceptComTimeSurvey
 			{
 				try
 				{
-					bool isConnected = this.m_ConnectionPoint != null;
-					if (isConnected)
+					if (this.m_ConnectionPoint != null)
 					{
 						foreach (__cptTimeSurveyQty_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
 						{

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ConceptComTimeSurvey
 {
 	[ComImport]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("2FAAAF48-EAFF-4D9B-B9B9-E75168E32559")]
 	[ComConversionLoss]
 	public interface _cptTimeSurvey

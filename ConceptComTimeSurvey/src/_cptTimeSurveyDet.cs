@@ -4,7 +4,7 @@ namespace ConceptComTimeSurvey
 {
 	[ComImport]
 	[Guid("CEB1831E-630A-4AA4-AC9A-8B01F5179C09")]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface _cptTimeSurveyDet
 	{
 		/// <summary>

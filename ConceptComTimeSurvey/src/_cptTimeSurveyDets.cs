@@ -4,7 +4,7 @@ using ZenrorioComDatabase;
 namespace ConceptComTimeSurvey
 {
 	[ComImport]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("FD3FE18D-E428-42B4-859C-A90B333D616D")]
 	public interface _cptTimeSurveyDets
 	{

@@ -4,7 +4,7 @@ namespace ConceptComTimeSurvey
 {
 	[ComImport]
 	[Guid("3EA8F80F-5DD2-4926-9D6C-AD9EDBDD33DD")]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface _cptTimeSurveyObj
 	{
 		[DispId(1745027074)]

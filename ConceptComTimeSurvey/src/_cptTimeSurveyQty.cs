@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace ConceptComTimeSurvey
 {
 	[ComImport]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("848BFE29-888B-4DBB-B09E-00607BAD8C4B")]
 	public interface _cptTimeSurveyQty
 	{
