@@ -251,7 +251,7 @@ namespace NorvoRa {
 
   /// <summary>
   /// Dispatch-only source interface for the connection point. Its GUID must equal the one that the
-  /// event provider builds from bytes in Init.
+  /// event provider passes to FindConnectionPoint in Init.
   /// </summary>
   [ComImport, Guid("D2290587-F72A-43D6-B297-568E92A3BE8F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
   public interface __xnErrors { // interface for the connection point

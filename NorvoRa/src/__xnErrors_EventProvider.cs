@@ -24,15 +24,9 @@ namespace NorvoRa {
     /// that removal nulls the connection point and the list.
     /// </summary>
     private void Init() {
-      IConnectionPoint point = null;
-      // The Guid(byte[]) constructor reads the first three fields little-endian, which is why the
-      // bytes 87 05 29 D2 produce D2290587.
-      Guid riid = new Guid(new byte[] { 
-                // GUID {D2290587-F72A-43D6-B297-568E92A3BE8F}
-                0x87, 5, 0x29, 0xd2, 0x2a, 0xf7, 0xd6, 0x43, 0xb2, 0x97, 0x56, 0x8e, 0x92, 0xa3, 0xbe, 0x8f
-             });
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-      this.m_ConnectionPoint = (IConnectionPoint) point;
+      // Must match the Guid on __xnErrors.
+      Guid riid = new Guid("D2290587-F72A-43D6-B297-568E92A3BE8F");
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
       this.m_aEventSinkHelpers = new ArrayList();
     }
 
@@ -45,12 +39,10 @@ namespace NorvoRa {
         if (this.m_ConnectionPoint == null) {
           this.Init();
         }
-        int num;
         __xnErrors_SinkHelper helper = new __xnErrors_SinkHelper();
         // Advise happens before the delegate is stored. If Advise throws, nothing is added to the
         // list.
-        this.m_ConnectionPoint.Advise(helper, out num);
-        helper.m_dwCookie = num;
+        this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         helper.m_OnErrorDelegate = eventDelegate;
         this.m_aEventSinkHelpers.Add(helper);
       }

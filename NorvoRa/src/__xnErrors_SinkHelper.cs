@@ -28,7 +28,6 @@ namespace NorvoRa {
       // caller.
       if (m_OnErrorDelegate != null) {
         m_OnErrorDelegate(errNumber, errDescription, errSource, errHelpFile, errHelpContext, lastDllError);
-        return;
       }
     }
 
