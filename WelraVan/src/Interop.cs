@@ -185,43 +185,43 @@ namespace WelraVan {
         /// The ref arguments are forwarded as refs, so a handler's changes propagate to the COM
         /// caller.
         /// </summary>
-        public void WMCommand(int a, ref int b, ref int c) {
+        public void WMCommand(int hDlg, ref int wParam, ref int lParam) {
             // Null when this sink was created for a different event.
             if (m_WMCommandDelegate != null) {
-                m_WMCommandDelegate(a, ref b, ref c);
+                m_WMCommandDelegate(hDlg, ref wParam, ref lParam);
             }
         }
 
-        public void InitDialog(int a) {
+        public void InitDialog(int hDlg) {
             if (m_InitDialogDelegate != null) {
-                m_InitDialogDelegate(a);
+                m_InitDialogDelegate(hDlg);
             }
         }
 
-        public void FileChange(int a) {
+        public void FileChange(int hDlg) {
             if (m_FileChangeDelegate != null) {
-                m_FileChangeDelegate(a);
+                m_FileChangeDelegate(hDlg);
             }
         }
 
-        public void FolderChange(int a) {
+        public void FolderChange(int hDlg) {
             if (m_FolderChangeDelegate != null) {
-                m_FolderChangeDelegate(a);
+                m_FolderChangeDelegate(hDlg);
             }
         }
 
         /// <summary>
         /// Forwarding by ref keeps a handler's change to the flag visible to the caller.
         /// </summary>
-        public void DialogOK(ref bool a) {
+        public void DialogOK(ref bool bCancel) {
             if (m_DialogOKDelegate != null) {
-                m_DialogOKDelegate(ref a);
+                m_DialogOKDelegate(ref bCancel);
             }
         }
 
-        public void TypeChange(int a) {
+        public void TypeChange(int hDlg) {
             if (m_TypeChangeDelegate != null) {
-                m_TypeChangeDelegate(a);
+                m_TypeChangeDelegate(hDlg);
             }
         }
 
