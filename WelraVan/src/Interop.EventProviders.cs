@@ -10,8 +10,8 @@ namespace WelraVan {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint != null) {
-                    foreach (__xnDialogs_SinkHelper @__xnDialogs_SinkHelper in m_aEventSinkHelpers) {
-                        m_ConnectionPoint.Unadvise(@__xnDialogs_SinkHelper.m_dwCookie);
+                    foreach (__xnDialogs_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
@@ -31,8 +31,8 @@ namespace WelraVan {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint != null) {
-                    foreach (__xnTimer_SinkHelper @__xnTimer_SinkHelper in m_aEventSinkHelpers) {
-                        m_ConnectionPoint.Unadvise(@__xnTimer_SinkHelper.m_dwCookie);
+                    foreach (__xnTimer_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
                 }

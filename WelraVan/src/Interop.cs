@@ -262,11 +262,9 @@ namespace WelraVan {
         /// abandoned.
         /// </summary>
         private void Init() {
-            IConnectionPoint connectionPoint = null;
             // Must match the Guid on __xnDialogs.
             Guid sourceInterfaceId = new Guid("FEB276AE-22A1-4790-80E6-536ED059A18C");
-            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out m_ConnectionPoint);
             // A fresh list is made each time, because the last removal sets it to null.
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -282,16 +280,13 @@ namespace WelraVan {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
+                    __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
                     // Advise is called before the delegate is set and before the sink is stored.
                     // If Advise throws, the sink is never stored, and the lock is still released
                     // by the finally block.
-                    m_ConnectionPoint.Advise(@__xnDialogs_SinkHelper, out pdwCookie);
-                    // Stored now, because remove needs it for Unadvise.
-                    @__xnDialogs_SinkHelper.m_dwCookie = pdwCookie;
-                    @__xnDialogs_SinkHelper.m_WMCommandDelegate = value;
-                    m_aEventSinkHelpers.Add(@__xnDialogs_SinkHelper);
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_WMCommandDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     global::System.Threading.Monitor.Exit(this);
@@ -307,15 +302,15 @@ namespace WelraVan {
                         // is the last one.
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
-                            __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
                             // Only the first sink whose delegate equals value is removed. A
                             // handler added twice needs two removes, and a handler that was never
                             // added is ignored.
-                            if (@__xnDialogs_SinkHelper.m_WMCommandDelegate != null && @__xnDialogs_SinkHelper.m_WMCommandDelegate.Equals(value)) {
+                            if (sinkHelper.m_WMCommandDelegate != null && sinkHelper.m_WMCommandDelegate.Equals(value)) {
                                 // The loop stops right after removal, so the index shift caused by
                                 // RemoveAt never affects the iteration.
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(@__xnDialogs_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // When the last sink is gone, the connection point is released and
                                 // both fields are reset, so the next add calls Init again.
                                 if (count <= 1) {
@@ -341,12 +336,10 @@ namespace WelraVan {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(@__xnDialogs_SinkHelper, out pdwCookie);
-                    @__xnDialogs_SinkHelper.m_dwCookie = pdwCookie;
-                    @__xnDialogs_SinkHelper.m_InitDialogDelegate = value;
-                    m_aEventSinkHelpers.Add(@__xnDialogs_SinkHelper);
+                    __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_InitDialogDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     global::System.Threading.Monitor.Exit(this);
@@ -358,10 +351,10 @@ namespace WelraVan {
                     if (m_aEventSinkHelpers != null) {
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
-                            __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                            if (@__xnDialogs_SinkHelper.m_InitDialogDelegate != null && @__xnDialogs_SinkHelper.m_InitDialogDelegate.Equals(value)) {
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_InitDialogDelegate != null && sinkHelper.m_InitDialogDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(@__xnDialogs_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -385,12 +378,10 @@ namespace WelraVan {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(@__xnDialogs_SinkHelper, out pdwCookie);
-                    @__xnDialogs_SinkHelper.m_dwCookie = pdwCookie;
-                    @__xnDialogs_SinkHelper.m_FileChangeDelegate = value;
-                    m_aEventSinkHelpers.Add(@__xnDialogs_SinkHelper);
+                    __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_FileChangeDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     global::System.Threading.Monitor.Exit(this);
@@ -402,10 +393,10 @@ namespace WelraVan {
                     if (m_aEventSinkHelpers != null) {
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
-                            __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                            if (@__xnDialogs_SinkHelper.m_FileChangeDelegate != null && @__xnDialogs_SinkHelper.m_FileChangeDelegate.Equals(value)) {
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_FileChangeDelegate != null && sinkHelper.m_FileChangeDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(@__xnDialogs_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -429,12 +420,10 @@ namespace WelraVan {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(@__xnDialogs_SinkHelper, out pdwCookie);
-                    @__xnDialogs_SinkHelper.m_dwCookie = pdwCookie;
-                    @__xnDialogs_SinkHelper.m_FolderChangeDelegate = value;
-                    m_aEventSinkHelpers.Add(@__xnDialogs_SinkHelper);
+                    __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_FolderChangeDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     global::System.Threading.Monitor.Exit(this);
@@ -446,10 +435,10 @@ namespace WelraVan {
                     if (m_aEventSinkHelpers != null) {
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
-                            __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                            if (@__xnDialogs_SinkHelper.m_FolderChangeDelegate != null && @__xnDialogs_SinkHelper.m_FolderChangeDelegate.Equals(value)) {
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_FolderChangeDelegate != null && sinkHelper.m_FolderChangeDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(@__xnDialogs_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -473,12 +462,10 @@ namespace WelraVan {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(@__xnDialogs_SinkHelper, out pdwCookie);
-                    @__xnDialogs_SinkHelper.m_dwCookie = pdwCookie;
-                    @__xnDialogs_SinkHelper.m_DialogOKDelegate = value;
-                    m_aEventSinkHelpers.Add(@__xnDialogs_SinkHelper);
+                    __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_DialogOKDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     global::System.Threading.Monitor.Exit(this);
@@ -490,10 +477,10 @@ namespace WelraVan {
                     if (m_aEventSinkHelpers != null) {
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
-                            __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                            if (@__xnDialogs_SinkHelper.m_DialogOKDelegate != null && @__xnDialogs_SinkHelper.m_DialogOKDelegate.Equals(value)) {
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_DialogOKDelegate != null && sinkHelper.m_DialogOKDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(@__xnDialogs_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -517,12 +504,10 @@ namespace WelraVan {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(@__xnDialogs_SinkHelper, out pdwCookie);
-                    @__xnDialogs_SinkHelper.m_dwCookie = pdwCookie;
-                    @__xnDialogs_SinkHelper.m_TypeChangeDelegate = value;
-                    m_aEventSinkHelpers.Add(@__xnDialogs_SinkHelper);
+                    __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_TypeChangeDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     global::System.Threading.Monitor.Exit(this);
@@ -534,10 +519,10 @@ namespace WelraVan {
                     if (m_aEventSinkHelpers != null) {
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
-                            __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                            if (@__xnDialogs_SinkHelper.m_TypeChangeDelegate != null && @__xnDialogs_SinkHelper.m_TypeChangeDelegate.Equals(value)) {
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_TypeChangeDelegate != null && sinkHelper.m_TypeChangeDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(@__xnDialogs_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -561,12 +546,10 @@ namespace WelraVan {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(@__xnDialogs_SinkHelper, out pdwCookie);
-                    @__xnDialogs_SinkHelper.m_dwCookie = pdwCookie;
-                    @__xnDialogs_SinkHelper.m_DialogCloseDelegate = value;
-                    m_aEventSinkHelpers.Add(@__xnDialogs_SinkHelper);
+                    __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_DialogCloseDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     global::System.Threading.Monitor.Exit(this);
@@ -578,10 +561,10 @@ namespace WelraVan {
                     if (m_aEventSinkHelpers != null) {
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
-                            __xnDialogs_SinkHelper @__xnDialogs_SinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
-                            if (@__xnDialogs_SinkHelper.m_DialogCloseDelegate != null && @__xnDialogs_SinkHelper.m_DialogCloseDelegate.Equals(value)) {
+                            __xnDialogs_SinkHelper sinkHelper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_DialogCloseDelegate != null && sinkHelper.m_DialogCloseDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(@__xnDialogs_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1) {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
                                     m_ConnectionPoint = null;
@@ -646,11 +629,9 @@ namespace WelraVan {
         private IConnectionPoint m_ConnectionPoint;
 
         private void Init() {
-            IConnectionPoint connectionPoint = null;
             // Must match the Guid on __xnTimer.
             Guid sourceInterfaceId = new Guid("F86A9A72-83B8-4D39-AC7C-3FC501F2A17D");
-            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -663,13 +644,11 @@ namespace WelraVan {
                     if (m_ConnectionPoint == null) {
                         Init();
                     }
-                    __xnTimer_SinkHelper @__xnTimer_SinkHelper = new __xnTimer_SinkHelper();
-                    int pdwCookie = 0;
+                    __xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
                     // The sink joins the list only after Advise succeeds.
-                    m_ConnectionPoint.Advise(@__xnTimer_SinkHelper, out pdwCookie);
-                    @__xnTimer_SinkHelper.m_dwCookie = pdwCookie;
-                    @__xnTimer_SinkHelper.m_OnTimerDelegate = value;
-                    m_aEventSinkHelpers.Add(@__xnTimer_SinkHelper);
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_OnTimerDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     global::System.Threading.Monitor.Exit(this);
@@ -682,11 +661,11 @@ namespace WelraVan {
                         // Read before RemoveAt. A value of 1 means the last sink is being removed.
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
-                            __xnTimer_SinkHelper @__xnTimer_SinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[index];
+                            __xnTimer_SinkHelper sinkHelper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[index];
                             // Only the first equal delegate is removed per call.
-                            if (@__xnTimer_SinkHelper.m_OnTimerDelegate != null && @__xnTimer_SinkHelper.m_OnTimerDelegate.Equals(value)) {
+                            if (sinkHelper.m_OnTimerDelegate != null && sinkHelper.m_OnTimerDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(@__xnTimer_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // After the last sink, the connection point is released and the
                                 // fields are reset, so a later add reconnects through Init.
                                 if (count <= 1) {
